@@ -3,19 +3,13 @@
 namespace HiLoWinRTSample
 {
     using System;
-    using System.Runtime.InteropServices.WindowsRuntime;
     using Windows.ApplicationModel;
     using Windows.ApplicationModel.Activation;
     using Windows.Foundation;
-    using Windows.Foundation.Collections;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
-    using Windows.UI.Xaml.Controls.Primitives;
-    using Windows.UI.Xaml.Data;
-    using Windows.UI.Xaml.Input;
     using Windows.UI.Xaml.Media;
     using Windows.UI.Xaml.Navigation;
-    using Windows.UI.Xaml.Shapes;
 
 
     /// <summary>

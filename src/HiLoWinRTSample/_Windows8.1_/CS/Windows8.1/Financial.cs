@@ -5,7 +5,6 @@ namespace HiLoWinRTSample
     using Syncfusion.UI.Xaml.Charts;
     using System;
     using System.Collections.ObjectModel;
-    using System.Runtime.InteropServices.WindowsRuntime;
     using Windows.UI;
 
     public class FinancialDataViewModel

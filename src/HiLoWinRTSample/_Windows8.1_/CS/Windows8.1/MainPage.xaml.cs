@@ -2,19 +2,12 @@
 
 namespace HiLoWinRTSample
 {   
-    using System.Runtime.InteropServices.WindowsRuntime;
     using Windows.Foundation;
-    using Windows.Foundation.Collections;
     using Windows.UI;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
-    using Windows.UI.Xaml.Controls.Primitives;
-    using Windows.UI.Xaml.Data;
-    using Windows.UI.Xaml.Input;
     using Windows.UI.Xaml.Media;
-    using Windows.UI.Xaml.Media.Animation;
     using Windows.UI.Xaml.Navigation;
-    using Windows.UI.Xaml.Shapes;
     using Syncfusion.UI.Xaml.Charts;
       
 
