@@ -180,7 +180,7 @@ namespace Syncfusion.UI.Xaml.TreeMap.Syncfusion_SfTreeMap_WinRT_2012_XamlTypeInf
     }
 }
 
-namespace Syncfsion.UI.Xaml.Controls.Navigation.Syncfusion_SfTreeNavigator_WinRT_2012_XamlTypeInfo
+namespace Syncfusion.UI.Xaml.Controls.Navigation.Syncfusion_SfTreeNavigator_WinRT_2012_XamlTypeInfo
 {
     public sealed class XamlMetaDataProvider : global::Syncfusion.UI.Xaml.Charts.NoTypesXamlMetaDataProvider
     {

@@ -61,7 +61,7 @@ namespace HiLoWinRTSample.HiLoWinRTSample_XamlTypeInfo
 					_otherProviders.Add(p);
 					p = new global::Syncfusion.UI.Xaml.TreeMap.Syncfusion_SfTreeMap_WinRT_2012_XamlTypeInfo.XamlMetaDataProvider();
 					_otherProviders.Add(p);
-					p = new global::Syncfsion.UI.Xaml.Controls.Navigation.Syncfusion_SfTreeNavigator_WinRT_2012_XamlTypeInfo.XamlMetaDataProvider();
+					p = new global::Syncfusion.UI.Xaml.Controls.Navigation.Syncfusion_SfTreeNavigator_WinRT_2012_XamlTypeInfo.XamlMetaDataProvider();
 					_otherProviders.Add(p);
 				}
 				return _otherProviders;
